@@ -1,0 +1,4 @@
+namespace Iceteck.SiliCompressorrLib.Providers {
+	public class GenericFileProvider {
+	}
+}

@@ -1,0 +1,4 @@
+namespace Org.Mp4parser.Aspectj.Lang.Reflect {
+	public class DeclareAnnotationKind {
+	}
+}
